@@ -16,7 +16,6 @@ class AudioManager : IGameManager
 
     public void Startup()
     {
-        status = ManagerStatus.Initializing;
         status = ManagerStatus.Started;
     }
 }
